@@ -1,0 +1,126 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace webview
+{
+    //The About window: the program's name and version, as the main window's title gives them.
+    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
+    public class Form2: System.Windows.Forms.Form
+    {
+        private System.ComponentModel.IContainer components;
+        internal virtual System.Windows.Forms.Label Label1
+        {
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return withEventsField_Label1;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            set
+            {
+                withEventsField_Label1 = value;
+            }
+        }
+        private System.Windows.Forms.Label withEventsField_Label1;
+        internal virtual System.Windows.Forms.Button Button1
+        {
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            get
+            {
+                return withEventsField_Button1;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            set
+            {
+                System.EventHandler eventHandler = this.Button1_Click;
+                if (withEventsField_Button1 != null)
+                {
+                    withEventsField_Button1.Click -= eventHandler;
+                }
+                withEventsField_Button1 = value;
+                if (withEventsField_Button1 != null)
+                {
+                    withEventsField_Button1.Click += eventHandler;
+                }
+            }
+        }
+        private System.Windows.Forms.Button withEventsField_Button1;
+
+        public Form2()
+        {
+            this.Load += new System.EventHandler(this.Form2_Load);
+            InitializeComponent();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        protected override void Dispose(bool disposing)
+        {
+            try
+            {
+                if (disposing && components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            finally
+            {
+                base.Dispose(disposing);
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        private void InitializeComponent()
+        {
+            this.Label1 = new System.Windows.Forms.Label();
+            this.Button1 = new System.Windows.Forms.Button();
+            this.SuspendLayout();
+            //
+            // Label1
+            //
+            this.Label1.Location = new System.Drawing.Point(12, 20);
+            this.Label1.Name = "Label1";
+            this.Label1.Size = new System.Drawing.Size(260, 23);
+            this.Label1.TabIndex = 0;
+            this.Label1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            //
+            // Button1
+            //
+            this.Button1.Location = new System.Drawing.Point(105, 60);
+            this.Button1.Name = "Button1";
+            this.Button1.Size = new System.Drawing.Size(75, 23);
+            this.Button1.TabIndex = 1;
+            this.Button1.Text = "OK";
+            this.Button1.UseVisualStyleBackColor = true;
+            //
+            // Form2
+            //
+            this.AcceptButton = this.Button1;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(284, 100);
+            this.Controls.Add(this.Button1);
+            this.Controls.Add(this.Label1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "Form2";
+            this.Text = "About";
+            this.ResumeLayout(false);
+        }
+
+        //Shows the program's name and version from the main window's title.
+        private void Form2_Load(object sender, System.EventArgs e)
+        {
+            this.Label1.Text = My.MyProject.Forms.Form1.Text;
+        }
+
+        //Closes the About window.
+        private void Button1_Click(object sender, System.EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}
