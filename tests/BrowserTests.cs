@@ -88,6 +88,12 @@ namespace webview.Tests
                 dialog.Button1.PerformClick();
                 Assert.True(dialog.IsDisposed);
                 WaitForTitle(main, "Dialog");
+
+                main.ViaDialogToolStripMenuItem.PerformClick();
+                dialog = Ui.Open<Form3>();
+                dialog.TextBox1.Text = Ui.Page("Classic dialog", "");
+                dialog.Button1.PerformClick();
+                WaitForTitle(main, "Classic dialog");
             });
         }
 
@@ -110,9 +116,14 @@ namespace webview.Tests
                     Assert.Equal(2, main.TabControl1.TabPages.Count);
                     Assert.Equal(1, main.TabControl1.SelectedIndex);
                     WaitForTitle(main, "http://home.example/");
+                    //With the setting unset, the home page is about:blank, which has no title.
+                    main.NewTabToolStripMenuItem1.PerformClick();
+                    Assert.Equal(3, main.TabControl1.TabPages.Count);
+                    Ui.WaitFor(() => main.ComboBox1.Text == "about:blank", "about:blank");
+                    Assert.Equal("", main.TabControl1.SelectedTab.Text);
 
                     main.Button3.PerformClick();
-                    Assert.Equal(3, main.TabControl1.TabPages.Count);
+                    Assert.Equal(4, main.TabControl1.TabPages.Count);
                     WaitForTitle(main, "http://www.google.com/");
                 });
             }
@@ -133,16 +144,12 @@ namespace webview.Tests
                 WaitForTitle(main, "First");
                 main.ForwardToolStripMenuItem.PerformClick();
                 WaitForTitle(main, "Second");
-            });
-        }
+                main.BackToolStripMenuItem1.PerformClick();
+                WaitForTitle(main, "First");
+                main.ForwardToolStripMenuItem1.PerformClick();
+                WaitForTitle(main, "Second");
 
-        [Fact]
-        public void OpeningAPageAfterGoingBackDropsTheForwardHistory()
-        {
-            Ui.Run(main =>
-            {
-                Open(main, Ui.Page("First", ""), "First");
-                Open(main, Ui.Page("Second", ""), "Second");
+                //A page opened after going back drops the pages ahead.
                 main.Button1.PerformClick();
                 WaitForTitle(main, "First");
                 Open(main, Ui.Page("Third", ""), "Third");
@@ -165,7 +172,7 @@ namespace webview.Tests
                     main.ComboBox1.Text = "http://slow.example/";
                     main.Button5.PerformClick();
                     Ui.WaitFor(() => web.Asked.Contains("http://slow.example/"), "the request");
-                    main.StopToolStripMenuItem.PerformClick();
+                    main.StopToolStripMenuItem1.PerformClick();
                     Ui.WaitFor(() => main.ToolStripStatusLabel1.Text == "Stopped", "the status");
                     web.Release.Set();
                     Ui.Pump(500);
@@ -200,6 +207,12 @@ namespace webview.Tests
                     WaitForTitle(main, "http://homepage.example/help-and-suppor");
                     main.YourFeedbackToolStripMenuItem.PerformClick();
                     WaitForTitle(main, "http://homepage.example/feedback");
+                    main.SelrovikHomepageToolStripMenuItem.PerformClick();
+                    WaitForTitle(main, "http://homepage.example/home");
+                    main.HelpAndSupportToolStripMenuItem1.PerformClick();
+                    WaitForTitle(main, "http://homepage.example/help-and-suppor");
+                    main.YourFeedbackToolStripMenuItem1.PerformClick();
+                    WaitForTitle(main, "http://homepage.example/feedback");
                 });
             }
         }
@@ -214,7 +227,9 @@ namespace webview.Tests
                 main.PageInfoToolStripMenuItem.PerformClick();
                 Ui.Answer("Properties", dialog => Ui.Click(dialog, "OK"));
                 main.ReloadPageToolStripMenuItem.PerformClick();
-                Assert.Equal(new[] { "Properties", "Properties" }, Ui.Answered);
+                Ui.Answer("Properties", dialog => Ui.Click(dialog, "OK"));
+                main.PageInfoToolStripMenuItem1.PerformClick();
+                Assert.Equal(new[] { "Properties", "Properties", "Properties" }, Ui.Answered);
             });
         }
 
@@ -228,7 +243,11 @@ namespace webview.Tests
                 main.PageSetupToolStripMenuItem.PerformClick();
                 Ui.Answer("PrintPreviewDialog", dialog => dialog.Close());
                 main.PrintPreviewToolStripMenuItem.PerformClick();
-                Assert.Equal(new[] { "Page Setup", "PrintPreviewDialog" }, Ui.Answered);
+                Ui.Answer("Page Setup", dialog => Ui.Click(dialog, "OK"));
+                main.PageSetupToolStripMenuItem1.PerformClick();
+                Ui.Answer("PrintPreviewDialog", dialog => dialog.Close());
+                main.PrintToolStripMenuItem1.PerformClick();
+                Assert.Equal(new[] { "Page Setup", "PrintPreviewDialog", "Page Setup", "PrintPreviewDialog" }, Ui.Answered);
             });
         }
 
@@ -245,6 +264,9 @@ namespace webview.Tests
                 main.QuickPrintToolStripMenuItem.PerformClick();
                 Assert.Equal(new[] { "PrintPreviewDialog", "Print" }, Ui.Answered);
                 Ui.WaitFor(() => Jobs() > before, "the print job");
+                Ui.Answer("Print", dialog => Ui.Click(dialog, "OK"));
+                main.PrintToolStripMenuItem.PerformClick();
+                Ui.WaitFor(() => Jobs() > before + 1, "the classic menu's print job");
             });
         }
 
@@ -263,15 +285,18 @@ namespace webview.Tests
             {
                 string address = Ui.Page("Saved", "saved page");
                 Open(main, address, "Saved");
-                string saved = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".html");
-                Ui.Answer("Save As", dialog =>
+                foreach (ToolStripMenuItem item in new[] { main.SavePageToolStripMenuItem, main.SavePageAsToolStripMenuItem })
                 {
-                    //The file name box is the upper of the dialog's two plain combo boxes.
-                    Ui.Controls(dialog).OfType<ComboBox>().Where(box => box.GetType() == typeof(ComboBox)).OrderBy(box => box.Top).First().Text = saved;
-                    Ui.Click(dialog, "Save");
-                });
-                main.SavePageToolStripMenuItem.PerformClick();
-                Assert.Equal(File.ReadAllBytes(new Uri(address).LocalPath), File.ReadAllBytes(saved));
+                    string saved = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".html");
+                    Ui.Answer("Save As", dialog =>
+                    {
+                        //The file name box is the upper of the dialog's two plain combo boxes.
+                        Ui.Controls(dialog).OfType<ComboBox>().Where(box => box.GetType() == typeof(ComboBox)).OrderBy(box => box.Top).First().Text = saved;
+                        Ui.Click(dialog, "Save");
+                    });
+                    item.PerformClick();
+                    Assert.Equal(File.ReadAllBytes(new Uri(address).LocalPath), File.ReadAllBytes(saved));
+                }
             });
         }
     }

@@ -10,7 +10,7 @@ namespace webview.Tests
     //this test assembly, started as a program, clicks the Exit item that its argument names.
     public class ExitTests
     {
-        public static void Main(string[] args)
+        private static void Main(string[] args)
         {
             bool closed = false;
             AppDomain.CurrentDomain.ProcessExit += (sender, e) => Console.Write(closed ? "closed" : "ended");

@@ -17,6 +17,8 @@ namespace webview.Tests
                 Assert.Equal(main.Text, about.Label1.Text);
                 about.Button1.PerformClick();
                 Assert.True(about.IsDisposed);
+                main.AboutToolStripMenuItem1.PerformClick();
+                Ui.Open<Form2>().Close();
             });
         }
 
@@ -45,7 +47,8 @@ namespace webview.Tests
                 Assert.Equal(FormBorderStyle.None, main.FormBorderStyle);
                 Ui.WaitFor(() => main.WindowState == FormWindowState.Maximized, "maximized");
                 Assert.True(main.TopMost);
-                main.FullScreenToolStripMenuItem.PerformClick();
+                main.WebViewClassicToolStripMenuItem.PerformClick();
+                main.FullScreenToolStripMenuItem1.PerformClick();
                 Assert.Equal(FormBorderStyle.Sizable, main.FormBorderStyle);
                 Ui.WaitFor(() => main.WindowState == FormWindowState.Normal, "restored");
                 Assert.False(main.FullScreenToolStripMenuItem.Checked);
@@ -105,7 +108,7 @@ namespace webview.Tests
                 Assert.Equal(0.5, My.MyProject.Forms.Form2.Opacity, 2);
                 Assert.Equal(0.5, My.MyProject.Forms.Form3.Opacity, 2);
                 Assert.True(main.OnToolStripMenuItem1.Checked);
-                main.OffToolStripMenuItem.PerformClick();
+                main.OffToolStripMenuItem1.PerformClick();
                 Assert.Equal(1, main.Opacity, 2);
                 Assert.Equal(1, My.MyProject.Forms.Form3.Opacity, 2);
                 Assert.False(main.OnToolStripMenuItem.Checked);
@@ -122,6 +125,9 @@ namespace webview.Tests
                 main.NewTabToolStripMenuItem.PerformClick();
                 Assert.Equal(2, main.TabControl1.TabPages.Count);
                 main.CloseTabToolStripMenuItem.PerformClick();
+                Assert.Single(main.TabControl1.TabPages);
+                main.NewTabToolStripMenuItem1.PerformClick();
+                main.CloseTabToolStripMenuItem1.PerformClick();
                 Assert.Single(main.TabControl1.TabPages);
             });
         }
