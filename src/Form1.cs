@@ -3187,17 +3187,20 @@ namespace webview
         //this function enables the progress bar to start working
         private void loading(object sender, WebBrowserProgressChangedEventArgs e)
         {
-            this.ToolStripProgressBar1.Maximum = checked((int)e.MaximumProgress);
-            this.ToolStripProgressBar1.Value = checked((int)e.CurrentProgress);
+            this.ToolStripProgressBar1.Maximum = Math.Max(checked((int)e.MaximumProgress), 0);
+            //-1 means the page has finished loading: the bar is full.
+            this.ToolStripProgressBar1.Value = e.CurrentProgress < 0 ? this.ToolStripProgressBar1.Maximum : Math.Min(checked((int)e.CurrentProgress), this.ToolStripProgressBar1.Maximum);
 
         }
         //This function updates the tab title and the address box when a page has finished loading
         private void Done(object sender, WebBrowserDocumentCompletedEventArgs e)
         {
-            //Website title appears in the tab one the top of the page
-            this.TabControl1.SelectedTab.Text = ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).DocumentTitle;
-
-            this.ComboBox1.Text = ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).Url.ToString();
+            //Website title appears in the tab of the page that has loaded, the address only when that tab is selected
+            ((WebBrowser)sender).Parent.Text = ((WebBrowser)sender).DocumentTitle;
+            if (sender == this.TabControl1.SelectedTab.Controls[0])
+            {
+                this.ComboBox1.Text = ((WebBrowser)sender).Url.ToString();
+            }
 
         }
 
@@ -3220,6 +3223,7 @@ namespace webview
             tt.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(Done);
             tabCount = checked(tabCount + 1);
             ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).GoHome();
+            ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).ScriptErrorsSuppressed = true;
 
         }
         //Qucik Tab add Button function on the tool strip this function opens a new webpage on a tab.
@@ -3235,6 +3239,7 @@ namespace webview
             tt.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(Done);
             tabCount = checked(tabCount + 1);
             ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).Navigate("www.google.com");
+            ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).ScriptErrorsSuppressed = true;
         }
 
         //Quick Tab remover button on the tool strip closes the tab.
@@ -3301,6 +3306,7 @@ namespace webview
             if (Operators.CompareString(this.ComboBox1.Text, null, false) == 0)
             {
                 My.MyProject.Forms.Form4.Show();
+                return;
             }
             ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).Navigate(this.ComboBox1.Text);
 
@@ -3550,6 +3556,7 @@ namespace webview
             tt.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(Done);
             tabCount = checked(tabCount + 1);
             ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).GoHome();
+            ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).ScriptErrorsSuppressed = true;
         }
         private void CloseTabToolStripMenuItem1_Click(object sender, System.EventArgs e)
         {
@@ -3903,6 +3910,7 @@ namespace webview
             if (Operators.CompareString(this.ToolStripTextBox1.Text, null, false) == 0)
             {
                 My.MyProject.Forms.Form4.Show();
+                return;
             }
             ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).Navigate(this.ToolStripTextBox1.Text);
             ToolStripTextBox1.Clear();
@@ -3932,6 +3940,7 @@ namespace webview
             if (Operators.CompareString(this.ToolStripTextBox2.Text, null, false) == 0)
             {
                 My.MyProject.Forms.Form4.Show();
+                return;
             }
             ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).Navigate(this.ToolStripTextBox2.Text);
             ToolStripTextBox2.Clear();

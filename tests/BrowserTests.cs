@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -38,6 +39,13 @@ namespace webview.Tests
                     WaitForTitle(main, "Home");
                     Assert.Single(main.TabControl1.TabPages);
                     Assert.Equal(Environment.GetEnvironmentVariable("WEBVIEW_HOME"), main.ComboBox1.Text);
+
+                    //The engine reports -1 once the page has loaded, and may report no maximum.
+                    var progress = (WebBrowserProgressChangedEventHandler)typeof(WebBrowser).GetField("ProgressChanged", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Browser(main));
+                    progress(Browser(main), new WebBrowserProgressChangedEventArgs(-1, 100));
+                    Assert.Equal(100, main.ToolStripProgressBar1.Value);
+                    progress(Browser(main), new WebBrowserProgressChangedEventArgs(50, 0));
+                    Assert.Equal(0, main.ToolStripProgressBar1.Value);
                 });
             }
             finally
@@ -104,6 +112,9 @@ namespace webview.Tests
             {
                 Ui.Run(main =>
                 {
+                    main.ComboBox1.Text = "http://slow.example/";
+                    main.Button5.PerformClick();
+                    Ui.WaitFor(() => web.Asked.Contains("http://slow.example/"), "the request");
                     Environment.SetEnvironmentVariable("WEBVIEW_HOME", "http://home.example/");
                     try
                     {
@@ -116,6 +127,11 @@ namespace webview.Tests
                     Assert.Equal(2, main.TabControl1.TabPages.Count);
                     Assert.Equal(1, main.TabControl1.SelectedIndex);
                     WaitForTitle(main, "http://home.example/");
+                    //The first tab's page loads behind the new tab: its own tab takes the title.
+                    web.Release.Set();
+                    Ui.WaitFor(() => main.TabControl1.TabPages[0].Text == "http://slow.example/", "the first tab's title");
+                    Assert.Equal("http://home.example/", main.TabControl1.SelectedTab.Text);
+                    Assert.Equal("http://home.example/", main.ComboBox1.Text);
                     //With the setting unset, the home page is about:blank, which has no title.
                     main.NewTabToolStripMenuItem1.PerformClick();
                     Assert.Equal(3, main.TabControl1.TabPages.Count);
