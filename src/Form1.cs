@@ -201,30 +201,30 @@ namespace webview
 			}
 		}
 		private System.Windows.Forms.ToolStripMenuItem withEventsField_ForwardToolStripMenuItem;
-		internal virtual System.Windows.Forms.ToolStripMenuItem tab 
+		internal virtual System.Windows.Forms.ToolStripMenuItem TabCommandsToolStripMenuItem 
 		{
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get
 			{
-				return withEventsField_tab;
+				return withEventsField_TabCommandsToolStripMenuItem;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
 				System.EventHandler eventHandler = this.TabCommandsToolStripMenuItem_Click;
-				if (withEventsField_tab != null)
+				if (withEventsField_TabCommandsToolStripMenuItem != null)
 				{
-					withEventsField_tab.Click -= eventHandler;
+					withEventsField_TabCommandsToolStripMenuItem.Click -= eventHandler;
 				}
-				withEventsField_tab = value;
-				if (withEventsField_tab != null)
+				withEventsField_TabCommandsToolStripMenuItem = value;
+				if (withEventsField_TabCommandsToolStripMenuItem != null)
 				{
-					withEventsField_tab.Click += eventHandler;
+					withEventsField_TabCommandsToolStripMenuItem.Click += eventHandler;
 				}
 			}
 		}
-		private System.Windows.Forms.ToolStripMenuItem withEventsField_tab;
+		private System.Windows.Forms.ToolStripMenuItem withEventsField_TabCommandsToolStripMenuItem;
 		internal virtual System.Windows.Forms.ToolStripMenuItem NewTabToolStripMenuItem 
 		{
 			[global::System.Diagnostics.DebuggerNonUserCode()]
@@ -804,30 +804,30 @@ namespace webview
 			}
 		}
 		private System.Windows.Forms.Button withEventsField_Button5;
-		internal virtual System.Windows.Forms.ToolStripMenuItem App 
+		internal virtual System.Windows.Forms.ToolStripMenuItem ApperanceToolStripMenuItem 
 		{
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get
 			{
-				return withEventsField_App;
+				return withEventsField_ApperanceToolStripMenuItem;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
 				System.EventHandler eventHandler = this.ApperanceToolStripMenuItem_Click;
-				if (withEventsField_App != null)
+				if (withEventsField_ApperanceToolStripMenuItem != null)
 				{
-					withEventsField_App.Click -= eventHandler;
+					withEventsField_ApperanceToolStripMenuItem.Click -= eventHandler;
 				}
-				withEventsField_App = value;
-				if (withEventsField_App != null)
+				withEventsField_ApperanceToolStripMenuItem = value;
+				if (withEventsField_ApperanceToolStripMenuItem != null)
 				{
-					withEventsField_App.Click += eventHandler;
+					withEventsField_ApperanceToolStripMenuItem.Click += eventHandler;
 				}
 			}
 		}
-		private System.Windows.Forms.ToolStripMenuItem withEventsField_App;
+		private System.Windows.Forms.ToolStripMenuItem withEventsField_ApperanceToolStripMenuItem;
 		internal virtual System.Windows.Forms.ToolStripMenuItem ColourSchemeToolStripMenuItem 
 		{
 			[global::System.Diagnostics.DebuggerNonUserCode()]
@@ -2251,10 +2251,10 @@ namespace webview
             this.TYPEURLBELOWTHECLICKENTERToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripTextBox1 = new System.Windows.Forms.ToolStripTextBox();
             this.EnterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.tab = new System.Windows.Forms.ToolStripMenuItem();
+            this.TabCommandsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.NewTabToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.CloseTabToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.App = new System.Windows.Forms.ToolStripMenuItem();
+            this.ApperanceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ModeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.StandardToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.WebViewClassicToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -2353,8 +2353,8 @@ namespace webview
             this.ToolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.RrToolStripMenuItem,
                 this.NavigationCommandsToolStripMenuItem,
-                this.tab,
-                this.App,
+                this.TabCommandsToolStripMenuItem,
+                this.ApperanceToolStripMenuItem,
                 this.HelpToolStripMenuItem,
                 this.FullScreenToolStripMenuItem});
             this.ToolStripMenuItem1.ForeColor = System.Drawing.Color.Transparent;
@@ -2517,14 +2517,14 @@ namespace webview
             this.EnterToolStripMenuItem.Size = new System.Drawing.Size(290, 22);
             this.EnterToolStripMenuItem.Text = "Enter";
             //
-            // tab
+            // TabCommandsToolStripMenuItem
             //
-            this.tab.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.TabCommandsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.NewTabToolStripMenuItem,
                 this.CloseTabToolStripMenuItem});
-            this.tab.Name = "tab";
-            this.tab.Size = new System.Drawing.Size(195, 22);
-            this.tab.Text = "Tab commands";
+            this.TabCommandsToolStripMenuItem.Name = "TabCommandsToolStripMenuItem";
+            this.TabCommandsToolStripMenuItem.Size = new System.Drawing.Size(195, 22);
+            this.TabCommandsToolStripMenuItem.Text = "Tab commands";
             //
             // NewTabToolStripMenuItem
             //
@@ -2540,15 +2540,15 @@ namespace webview
             this.CloseTabToolStripMenuItem.Size = new System.Drawing.Size(171, 22);
             this.CloseTabToolStripMenuItem.Text = "Close Tab";
             //
-            // App
+            // ApperanceToolStripMenuItem
             //
-            this.App.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.ApperanceToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.ModeToolStripMenuItem,
                 this.GhostModeToolStripMenuItem,
                 this.ColourSchemeToolStripMenuItem});
-            this.App.Name = "App";
-            this.App.Size = new System.Drawing.Size(195, 22);
-            this.App.Text = "Appearance ";
+            this.ApperanceToolStripMenuItem.Name = "ApperanceToolStripMenuItem";
+            this.ApperanceToolStripMenuItem.Size = new System.Drawing.Size(195, 22);
+            this.ApperanceToolStripMenuItem.Text = "Appearance ";
             //
             // ModeToolStripMenuItem
             //

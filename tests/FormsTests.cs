@@ -137,7 +137,7 @@ namespace webview.Tests
         {
             Ui.Run(main =>
             {
-                main.App.PerformClick();
+                main.ApperanceToolStripMenuItem.PerformClick();
                 Assert.Equal(DockStyle.Bottom, main.MenuStrip1.Dock);
             });
         }
