@@ -57,30 +57,30 @@ namespace webview
             }
         }
         private System.Windows.Forms.ToolStripMenuItem withEventsField_ToolStripMenuItem1;
-		internal virtual System.Windows.Forms.ToolStripMenuItem RrToolStripMenuItem 
+		internal virtual System.Windows.Forms.ToolStripMenuItem FileToolStripMenuItem1 
 		{
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get
 			{
-				return withEventsField_RrToolStripMenuItem;
+				return withEventsField_FileToolStripMenuItem1;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				System.EventHandler eventHandler = this.RrToolStripMenuItem_Click;
-				if (withEventsField_RrToolStripMenuItem != null)
+				System.EventHandler eventHandler = this.FileToolStripMenuItem1_Click;
+				if (withEventsField_FileToolStripMenuItem1 != null)
 				{
-					withEventsField_RrToolStripMenuItem.Click -= eventHandler;
+					withEventsField_FileToolStripMenuItem1.Click -= eventHandler;
 				}
-				withEventsField_RrToolStripMenuItem = value;
-				if (withEventsField_RrToolStripMenuItem != null)
+				withEventsField_FileToolStripMenuItem1 = value;
+				if (withEventsField_FileToolStripMenuItem1 != null)
 				{
-					withEventsField_RrToolStripMenuItem.Click += eventHandler;
+					withEventsField_FileToolStripMenuItem1.Click += eventHandler;
 				}
 			}
 		}
-		private System.Windows.Forms.ToolStripMenuItem withEventsField_RrToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem withEventsField_FileToolStripMenuItem1;
 		internal virtual System.Windows.Forms.ToolStripMenuItem PageInfoToolStripMenuItem 
 		{
 			[global::System.Diagnostics.DebuggerNonUserCode()]
@@ -105,30 +105,30 @@ namespace webview
 			}
 		}
 		private System.Windows.Forms.ToolStripMenuItem withEventsField_PageInfoToolStripMenuItem;
-		internal virtual System.Windows.Forms.ToolStripMenuItem ReloadPageToolStripMenuItem 
+		internal virtual System.Windows.Forms.ToolStripMenuItem PrintSetupToolStripMenuItem1 
 		{
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get
 			{
-				return withEventsField_ReloadPageToolStripMenuItem;
+				return withEventsField_PrintSetupToolStripMenuItem1;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				System.EventHandler eventHandler = this.ReloadPageToolStripMenuItem_Click;
-				if (withEventsField_ReloadPageToolStripMenuItem != null)
+				System.EventHandler eventHandler = this.PrintSetupToolStripMenuItem1_Click;
+				if (withEventsField_PrintSetupToolStripMenuItem1 != null)
 				{
-					withEventsField_ReloadPageToolStripMenuItem.Click -= eventHandler;
+					withEventsField_PrintSetupToolStripMenuItem1.Click -= eventHandler;
 				}
-				withEventsField_ReloadPageToolStripMenuItem = value;
-				if (withEventsField_ReloadPageToolStripMenuItem != null)
+				withEventsField_PrintSetupToolStripMenuItem1 = value;
+				if (withEventsField_PrintSetupToolStripMenuItem1 != null)
 				{
-					withEventsField_ReloadPageToolStripMenuItem.Click += eventHandler;
+					withEventsField_PrintSetupToolStripMenuItem1.Click += eventHandler;
 				}
 			}
 		}
-		private System.Windows.Forms.ToolStripMenuItem withEventsField_ReloadPageToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem withEventsField_PrintSetupToolStripMenuItem1;
 		internal virtual System.Windows.Forms.ToolStripMenuItem NavigationCommandsToolStripMenuItem 
 		{
 			[global::System.Diagnostics.DebuggerNonUserCode()]
@@ -1014,30 +1014,30 @@ namespace webview
 			}
 		}
 		private System.Windows.Forms.ToolStripMenuItem withEventsField_PageSetupToolStripMenuItem1;
-		internal virtual System.Windows.Forms.ToolStripMenuItem PrintToolStripMenuItem1 
+		internal virtual System.Windows.Forms.ToolStripMenuItem PrintPreviewToolStripMenuItem1 
 		{
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get
 			{
-				return withEventsField_PrintToolStripMenuItem1;
+				return withEventsField_PrintPreviewToolStripMenuItem1;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				System.EventHandler eventHandler = this.PrintToolStripMenuItem1_Click;
-				if (withEventsField_PrintToolStripMenuItem1 != null)
+				System.EventHandler eventHandler = this.PrintPreviewToolStripMenuItem1_Click;
+				if (withEventsField_PrintPreviewToolStripMenuItem1 != null)
 				{
-					withEventsField_PrintToolStripMenuItem1.Click -= eventHandler;
+					withEventsField_PrintPreviewToolStripMenuItem1.Click -= eventHandler;
 				}
-				withEventsField_PrintToolStripMenuItem1 = value;
-				if (withEventsField_PrintToolStripMenuItem1 != null)
+				withEventsField_PrintPreviewToolStripMenuItem1 = value;
+				if (withEventsField_PrintPreviewToolStripMenuItem1 != null)
 				{
-					withEventsField_PrintToolStripMenuItem1.Click += eventHandler;
+					withEventsField_PrintPreviewToolStripMenuItem1.Click += eventHandler;
 				}
 			}
 		}
-		private System.Windows.Forms.ToolStripMenuItem withEventsField_PrintToolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem withEventsField_PrintPreviewToolStripMenuItem1;
 		internal virtual System.Windows.Forms.ToolStripSeparator ToolStripSeparator4 
 		{
 			[global::System.Diagnostics.DebuggerNonUserCode()]
@@ -2230,9 +2230,9 @@ namespace webview
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.MenuStrip1 = new System.Windows.Forms.MenuStrip();
             this.ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.RrToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.FileToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.QuickPrintToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.ReloadPageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.PrintSetupToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.PageSetupToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.PrintPreviewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
@@ -2289,7 +2289,7 @@ namespace webview
             this.PrintToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.PrintSetupToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.PageSetupToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.PrintToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.PrintPreviewToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
             this.PageInfoToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.SavePageAsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -2351,7 +2351,7 @@ namespace webview
             this.ToolStripMenuItem1.BackColor = System.Drawing.Color.Transparent;
             this.ToolStripMenuItem1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.ToolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-                this.RrToolStripMenuItem,
+                this.FileToolStripMenuItem1,
                 this.NavigationCommandsToolStripMenuItem,
                 this.TabCommandsToolStripMenuItem,
                 this.ApperanceToolStripMenuItem,
@@ -2365,19 +2365,19 @@ namespace webview
             this.ToolStripMenuItem1.Tag = "Click here ";
             this.ToolStripMenuItem1.ToolTipText = "Click here to start";
             //
-            // RrToolStripMenuItem
+            // FileToolStripMenuItem1
             //
-            this.RrToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.FileToolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.QuickPrintToolStripMenuItem,
-                this.ReloadPageToolStripMenuItem,
+                this.PrintSetupToolStripMenuItem1,
                 this.ToolStripSeparator1,
                 this.PageInfoToolStripMenuItem,
                 this.SavePageToolStripMenuItem,
                 this.ToolStripSeparator2,
                 this.ExitToolStripMenuItem});
-            this.RrToolStripMenuItem.Name = "RrToolStripMenuItem";
-            this.RrToolStripMenuItem.Size = new System.Drawing.Size(195, 22);
-            this.RrToolStripMenuItem.Text = "File";
+            this.FileToolStripMenuItem1.Name = "FileToolStripMenuItem1";
+            this.FileToolStripMenuItem1.Size = new System.Drawing.Size(195, 22);
+            this.FileToolStripMenuItem1.Text = "File";
             //
             // QuickPrintToolStripMenuItem
             //
@@ -2386,14 +2386,14 @@ namespace webview
             this.QuickPrintToolStripMenuItem.Size = new System.Drawing.Size(190, 22);
             this.QuickPrintToolStripMenuItem.Text = "Print...";
             //
-            // ReloadPageToolStripMenuItem
+            // PrintSetupToolStripMenuItem1
             //
-            this.ReloadPageToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.PrintSetupToolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.PageSetupToolStripMenuItem,
                 this.PrintPreviewToolStripMenuItem});
-            this.ReloadPageToolStripMenuItem.Name = "ReloadPageToolStripMenuItem";
-            this.ReloadPageToolStripMenuItem.Size = new System.Drawing.Size(190, 22);
-            this.ReloadPageToolStripMenuItem.Text = "Print setup";
+            this.PrintSetupToolStripMenuItem1.Name = "PrintSetupToolStripMenuItem1";
+            this.PrintSetupToolStripMenuItem1.Size = new System.Drawing.Size(190, 22);
+            this.PrintSetupToolStripMenuItem1.Text = "Print setup";
             //
             // PageSetupToolStripMenuItem
             //
@@ -2827,7 +2827,7 @@ namespace webview
             //
             this.PrintSetupToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.PageSetupToolStripMenuItem1,
-                this.PrintToolStripMenuItem1});
+                this.PrintPreviewToolStripMenuItem1});
             this.PrintSetupToolStripMenuItem.Name = "PrintSetupToolStripMenuItem";
             this.PrintSetupToolStripMenuItem.Size = new System.Drawing.Size(190, 22);
             this.PrintSetupToolStripMenuItem.Text = "Print setup";
@@ -2838,11 +2838,11 @@ namespace webview
             this.PageSetupToolStripMenuItem1.Size = new System.Drawing.Size(143, 22);
             this.PageSetupToolStripMenuItem1.Text = "Page setup";
             //
-            // PrintToolStripMenuItem1
+            // PrintPreviewToolStripMenuItem1
             //
-            this.PrintToolStripMenuItem1.Name = "PrintToolStripMenuItem1";
-            this.PrintToolStripMenuItem1.Size = new System.Drawing.Size(143, 22);
-            this.PrintToolStripMenuItem1.Text = "Print preview";
+            this.PrintPreviewToolStripMenuItem1.Name = "PrintPreviewToolStripMenuItem1";
+            this.PrintPreviewToolStripMenuItem1.Size = new System.Drawing.Size(143, 22);
+            this.PrintPreviewToolStripMenuItem1.Text = "Print preview";
             //
             // ToolStripSeparator4
             //
@@ -3291,7 +3291,7 @@ namespace webview
             ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).GoForward();
         }
         //Page info function.
-        private void ReloadPageToolStripMenuItem_Click(object sender, System.EventArgs e)
+        private void PrintSetupToolStripMenuItem1_Click(object sender, System.EventArgs e)
         {
             ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).ShowPropertiesDialog();
         }
@@ -3349,7 +3349,7 @@ namespace webview
             ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).ShowPageSetupDialog();
         }
 
-        private void RrToolStripMenuItem_Click(object sender, System.EventArgs e)
+        private void FileToolStripMenuItem1_Click(object sender, System.EventArgs e)
         {
 
         }
@@ -3488,7 +3488,7 @@ namespace webview
         }
 
         //Print preview shows how page will look when printed
-        private void PrintToolStripMenuItem1_Click(object sender, System.EventArgs e)
+        private void PrintPreviewToolStripMenuItem1_Click(object sender, System.EventArgs e)
         {
             ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).ShowPrintPreviewDialog();
         }

@@ -242,7 +242,7 @@ namespace webview.Tests
                 Ui.Answer("Properties", dialog => Ui.Click(dialog, "OK"));
                 main.PageInfoToolStripMenuItem.PerformClick();
                 Ui.Answer("Properties", dialog => Ui.Click(dialog, "OK"));
-                main.ReloadPageToolStripMenuItem.PerformClick();
+                main.PrintSetupToolStripMenuItem1.PerformClick();
                 Ui.Answer("Properties", dialog => Ui.Click(dialog, "OK"));
                 main.PageInfoToolStripMenuItem1.PerformClick();
                 Assert.Equal(new[] { "Properties", "Properties", "Properties" }, Ui.Answered);
@@ -262,7 +262,7 @@ namespace webview.Tests
                 Ui.Answer("Page Setup", dialog => Ui.Click(dialog, "OK"));
                 main.PageSetupToolStripMenuItem1.PerformClick();
                 Ui.Answer("PrintPreviewDialog", dialog => dialog.Close());
-                main.PrintToolStripMenuItem1.PerformClick();
+                main.PrintPreviewToolStripMenuItem1.PerformClick();
                 Assert.Equal(new[] { "Page Setup", "PrintPreviewDialog", "Page Setup", "PrintPreviewDialog" }, Ui.Answered);
             });
         }
