@@ -543,30 +543,30 @@ namespace webview
 			}
 		}
 		private System.Windows.Forms.ToolStripMenuItem withEventsField_PrintPreviewToolStripMenuItem;
-		internal virtual System.Windows.Forms.ToolStripMenuItem QuickPrintToolStripMenuItem 
+		internal virtual System.Windows.Forms.ToolStripMenuItem PrintToolStripMenuItem1 
 		{
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			get
 			{
-				return withEventsField_QuickPrintToolStripMenuItem;
+				return withEventsField_PrintToolStripMenuItem1;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			set
 			{
-				System.EventHandler eventHandler = this.QuickPrintToolStripMenuItem_Click;
-				if (withEventsField_QuickPrintToolStripMenuItem != null)
+				System.EventHandler eventHandler = this.PrintToolStripMenuItem1_Click;
+				if (withEventsField_PrintToolStripMenuItem1 != null)
 				{
-					withEventsField_QuickPrintToolStripMenuItem.Click -= eventHandler;
+					withEventsField_PrintToolStripMenuItem1.Click -= eventHandler;
 				}
-				withEventsField_QuickPrintToolStripMenuItem = value;
-				if (withEventsField_QuickPrintToolStripMenuItem != null)
+				withEventsField_PrintToolStripMenuItem1 = value;
+				if (withEventsField_PrintToolStripMenuItem1 != null)
 				{
-					withEventsField_QuickPrintToolStripMenuItem.Click += eventHandler;
+					withEventsField_PrintToolStripMenuItem1.Click += eventHandler;
 				}
 			}
 		}
-		private System.Windows.Forms.ToolStripMenuItem withEventsField_QuickPrintToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem withEventsField_PrintToolStripMenuItem1;
 		internal virtual System.Windows.Forms.ToolStripMenuItem SavePageToolStripMenuItem 
 		{
 			[global::System.Diagnostics.DebuggerNonUserCode()]
@@ -2231,7 +2231,7 @@ namespace webview
             this.MenuStrip1 = new System.Windows.Forms.MenuStrip();
             this.ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.FileToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.QuickPrintToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.PrintToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.PrintSetupToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.PageSetupToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.PrintPreviewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -2368,7 +2368,7 @@ namespace webview
             // FileToolStripMenuItem1
             //
             this.FileToolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-                this.QuickPrintToolStripMenuItem,
+                this.PrintToolStripMenuItem1,
                 this.PrintSetupToolStripMenuItem1,
                 this.ToolStripSeparator1,
                 this.PageInfoToolStripMenuItem,
@@ -2379,12 +2379,12 @@ namespace webview
             this.FileToolStripMenuItem1.Size = new System.Drawing.Size(195, 22);
             this.FileToolStripMenuItem1.Text = "File";
             //
-            // QuickPrintToolStripMenuItem
+            // PrintToolStripMenuItem1
             //
-            this.QuickPrintToolStripMenuItem.Name = "QuickPrintToolStripMenuItem";
-            this.QuickPrintToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.P;
-            this.QuickPrintToolStripMenuItem.Size = new System.Drawing.Size(190, 22);
-            this.QuickPrintToolStripMenuItem.Text = "Print...";
+            this.PrintToolStripMenuItem1.Name = "PrintToolStripMenuItem1";
+            this.PrintToolStripMenuItem1.ShortcutKeys = System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.P;
+            this.PrintToolStripMenuItem1.Size = new System.Drawing.Size(190, 22);
+            this.PrintToolStripMenuItem1.Text = "Print...";
             //
             // PrintSetupToolStripMenuItem1
             //
@@ -3361,7 +3361,7 @@ namespace webview
         }
 
         //This is the print function after the print preview window
-        private void QuickPrintToolStripMenuItem_Click(object sender, System.EventArgs e)
+        private void PrintToolStripMenuItem1_Click(object sender, System.EventArgs e)
         {
             ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).ShowPrintDialog();
         }

@@ -277,7 +277,7 @@ namespace webview.Tests
                 main.PrintPreviewToolStripMenuItem.PerformClick();
                 int before = Jobs();
                 Ui.Answer("Print", dialog => Ui.Click(dialog, "OK"));
-                main.QuickPrintToolStripMenuItem.PerformClick();
+                main.PrintToolStripMenuItem1.PerformClick();
                 Assert.Equal(new[] { "PrintPreviewDialog", "Print" }, Ui.Answered);
                 Ui.WaitFor(() => Jobs() > before, "the print job");
                 Ui.Answer("Print", dialog => Ui.Click(dialog, "OK"));
