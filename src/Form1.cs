@@ -3586,7 +3586,7 @@ namespace webview
             My.MyProject.Forms.Form2.Show();
         }
 
-        //----------------------------New Colour Schemes phase-------------------------------------------
+        //Colour scheme functions.
 
         private void BlackDefaultToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
