@@ -3179,7 +3179,7 @@ namespace webview
             this.TabControl1.SelectedTab.Controls.Add(tt);
             tt.ProgressChanged += new WebBrowserProgressChangedEventHandler(loading);
             tt.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(Done);
-            tabCount = checked(tabCount + 1);
+            tabCount++;
             ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).GoHome();
             ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).ScriptErrorsSuppressed = true;
 
@@ -3221,7 +3221,7 @@ namespace webview
             this.TabControl1.SelectedTab.Controls.Add(tt);
             tt.ProgressChanged += new WebBrowserProgressChangedEventHandler(loading);
             tt.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(Done);
-            tabCount = checked(tabCount + 1);
+            tabCount++;
             ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).GoHome();
             ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).ScriptErrorsSuppressed = true;
 
@@ -3237,7 +3237,7 @@ namespace webview
             this.TabControl1.SelectedTab.Controls.Add(tt);
             tt.ProgressChanged += new WebBrowserProgressChangedEventHandler(loading);
             tt.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(Done);
-            tabCount = checked(tabCount + 1);
+            tabCount++;
             ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).Navigate("www.google.com");
             ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).ScriptErrorsSuppressed = true;
         }
@@ -3248,8 +3248,8 @@ namespace webview
             if (this.TabControl1.TabPages.Count != 1)
             {
                 this.TabControl1.TabPages.RemoveAt(this.TabControl1.SelectedIndex);
-                this.TabControl1.SelectTab(checked(this.TabControl1.TabPages.Count - 1));
-                tabCount = checked(tabCount - 1);
+                this.TabControl1.SelectTab(this.TabControl1.TabPages.Count - 1);
+                tabCount--;
             }
         }
 
@@ -3270,8 +3270,8 @@ namespace webview
             if (this.TabControl1.TabPages.Count != 1)
             {
                 this.TabControl1.TabPages.RemoveAt(this.TabControl1.SelectedIndex);
-                this.TabControl1.SelectTab(checked(this.TabControl1.TabPages.Count - 1));
-                tabCount = checked(tabCount - 1);
+                this.TabControl1.SelectTab(this.TabControl1.TabPages.Count - 1);
+                tabCount--;
             }
         }
 
@@ -3554,7 +3554,7 @@ namespace webview
             this.TabControl1.SelectedTab.Controls.Add(tt);
             tt.ProgressChanged += new WebBrowserProgressChangedEventHandler(loading);
             tt.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(Done);
-            tabCount = checked(tabCount + 1);
+            tabCount++;
             ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).GoHome();
             ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).ScriptErrorsSuppressed = true;
         }
@@ -3563,8 +3563,8 @@ namespace webview
             if (this.TabControl1.TabPages.Count != 1)
             {
                 this.TabControl1.TabPages.RemoveAt(this.TabControl1.SelectedIndex);
-                this.TabControl1.SelectTab(checked(this.TabControl1.TabPages.Count - 1));
-                tabCount = checked(tabCount - 1);
+                this.TabControl1.SelectTab(this.TabControl1.TabPages.Count - 1);
+                tabCount--;
             }
         }
         //Help Buttons in the classic mode.
