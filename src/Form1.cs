@@ -3303,7 +3303,7 @@ namespace webview
         //Go button: opens the address typed in the URL field.
         private void Button5_Click(object sender, System.EventArgs e)
         {
-            if (Operators.CompareString(this.ComboBox1.Text, null, false) == 0)
+            if (string.IsNullOrEmpty(this.ComboBox1.Text))
             {
                 My.MyProject.Forms.Form4.Show();
                 return;
@@ -3905,7 +3905,7 @@ namespace webview
         //Function to open URL
         private void EnterToolStripMenuItem_Click_1(object sender, System.EventArgs e)
         {
-            if (Operators.CompareString(this.ToolStripTextBox1.Text, null, false) == 0)
+            if (string.IsNullOrEmpty(this.ToolStripTextBox1.Text))
             {
                 My.MyProject.Forms.Form4.Show();
                 return;
@@ -3935,7 +3935,7 @@ namespace webview
         //Enter Key for Input Url
         private void EnterToolStripMenuItem1_Click(object sender, System.EventArgs e)
         {
-            if (Operators.CompareString(this.ToolStripTextBox2.Text, null, false) == 0)
+            if (string.IsNullOrEmpty(this.ToolStripTextBox2.Text))
             {
                 My.MyProject.Forms.Form4.Show();
                 return;
