@@ -3172,13 +3172,13 @@ namespace webview
         private void Form1_Load(object sender, System.EventArgs e)
         {
             //This Function declares the new Tab opened by the application on start up
-            WebBrowser tt = new WebBrowser();
+            WebBrowser browser = new WebBrowser();
             this.TabControl1.TabPages.Add("new page");
-            tt.Name = "web browser";
-            tt.Dock = DockStyle.Fill;
-            this.TabControl1.SelectedTab.Controls.Add(tt);
-            tt.ProgressChanged += new WebBrowserProgressChangedEventHandler(loading);
-            tt.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(Done);
+            browser.Name = "web browser";
+            browser.Dock = DockStyle.Fill;
+            this.TabControl1.SelectedTab.Controls.Add(browser);
+            browser.ProgressChanged += new WebBrowserProgressChangedEventHandler(loading);
+            browser.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(Done);
             tabCount++;
             ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).GoHome();
             ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).ScriptErrorsSuppressed = true;
@@ -3213,14 +3213,14 @@ namespace webview
         //This function declares the new tab
         private void NewTabToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            WebBrowser tt = new WebBrowser();
+            WebBrowser browser = new WebBrowser();
             this.TabControl1.TabPages.Add("New Page");
             this.TabControl1.SelectTab(tabCount);
-            tt.Name = "Web Browser";
-            tt.Dock = DockStyle.Fill;
-            this.TabControl1.SelectedTab.Controls.Add(tt);
-            tt.ProgressChanged += new WebBrowserProgressChangedEventHandler(loading);
-            tt.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(Done);
+            browser.Name = "Web Browser";
+            browser.Dock = DockStyle.Fill;
+            this.TabControl1.SelectedTab.Controls.Add(browser);
+            browser.ProgressChanged += new WebBrowserProgressChangedEventHandler(loading);
+            browser.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(Done);
             tabCount++;
             ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).GoHome();
             ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).ScriptErrorsSuppressed = true;
@@ -3229,14 +3229,14 @@ namespace webview
         //Qucik Tab add Button function on the tool strip this function opens a new webpage on a tab.
         private void Button3_Click(object sender, System.EventArgs e)
         {
-            WebBrowser tt = new WebBrowser();
+            WebBrowser browser = new WebBrowser();
             this.TabControl1.TabPages.Add("New Page");
             this.TabControl1.SelectTab(tabCount);
-            tt.Name = "Web Browser";
-            tt.Dock = DockStyle.Fill;
-            this.TabControl1.SelectedTab.Controls.Add(tt);
-            tt.ProgressChanged += new WebBrowserProgressChangedEventHandler(loading);
-            tt.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(Done);
+            browser.Name = "Web Browser";
+            browser.Dock = DockStyle.Fill;
+            this.TabControl1.SelectedTab.Controls.Add(browser);
+            browser.ProgressChanged += new WebBrowserProgressChangedEventHandler(loading);
+            browser.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(Done);
             tabCount++;
             ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).Navigate("www.google.com");
             ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).ScriptErrorsSuppressed = true;
@@ -3546,14 +3546,14 @@ namespace webview
         //Classic menu tab functions.
         private void NewTabToolStripMenuItem1_Click(object sender, System.EventArgs e)
         {
-            WebBrowser tt = new WebBrowser();
+            WebBrowser browser = new WebBrowser();
             this.TabControl1.TabPages.Add("New Page");
             this.TabControl1.SelectTab(tabCount);
-            tt.Name = "Web Browser";
-            tt.Dock = DockStyle.Fill;
-            this.TabControl1.SelectedTab.Controls.Add(tt);
-            tt.ProgressChanged += new WebBrowserProgressChangedEventHandler(loading);
-            tt.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(Done);
+            browser.Name = "Web Browser";
+            browser.Dock = DockStyle.Fill;
+            this.TabControl1.SelectedTab.Controls.Add(browser);
+            browser.ProgressChanged += new WebBrowserProgressChangedEventHandler(loading);
+            browser.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(Done);
             tabCount++;
             ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).GoHome();
             ((WebBrowser)this.TabControl1.SelectedTab.Controls[0]).ScriptErrorsSuppressed = true;
